@@ -56,10 +56,11 @@ namespace SolroVan
         {
             var page = new TabPage();
             tab tb = new tab();
-            tb.Show();
             // TopLevel must be false before the form can be added to a TabPage's Controls; adding
-            // a top-level form as a child throws.
+            // a top-level form as a child throws. It is shown after that, since under Mono making a
+            // form that is already shown non-top-level hides it again.
             tb.TopLevel = false;
+            tb.Show();
             tb.Dock = DockStyle.Fill;
             page.Controls.Add(tb);
             My.MyProject.Forms.Form1.TabControl1.TabPages.Add(page);
