@@ -40,5 +40,86 @@ namespace SolroVan.Tests
             form.TabControl1.SelectedIndex = 1;
             Assert.True(form.TabControl1.TabPages[1].Controls[0].Visible);
         }
+
+        [Fact]
+        public void GoogleSearchGoesToGoogleWithTheEscapedTextAndClearsTheBox()
+        {
+            tab tb = ShowFirstTab();
+            tb.TextBox1.Text = "a&b c";
+            tb.Button3.PerformClick();
+            Assert.StartsWith("https://www.google.com/search?q=a%26b%20c&", tb.Parent.Text);
+            Assert.Equal("", tb.TextBox1.Text);
+        }
+
+        [Fact]
+        public void BingSearchGoesToBingWithTheEscapedTextAndClearsTheBox()
+        {
+            tab tb = ShowFirstTab();
+            tb.TextBox1.Text = "a&b c";
+            tb.Button4.PerformClick();
+            Assert.StartsWith("https://www.bing.com/search?q=a%26b%20c&", tb.Parent.Text);
+            Assert.Equal("", tb.TextBox1.Text);
+        }
+
+        // Browses to each address in turn through the address box and Browse.
+        private static void Browse(tab tb, params string[] addresses)
+        {
+            foreach (string address in addresses)
+            {
+                tb.TextBox2.Text = address;
+                tb.Button6.PerformClick();
+            }
+        }
+
+        [Fact]
+        public void BrowseGoesToTheTypedAddress()
+        {
+            tab tb = ShowFirstTab();
+            Browse(tb, "http://example.test/");
+            Assert.Equal("http://example.test/", tb.Parent.Text);
+        }
+
+        [Fact]
+        public void BackAndForwardMoveThroughTheTabsHistory()
+        {
+            tab tb = ShowFirstTab();
+            Browse(tb, "http://one.test/", "http://two.test/");
+            tb.Button1.PerformClick();
+            Assert.Equal("http://one.test/", tb.Parent.Text);
+            tb.Button2.PerformClick();
+            Assert.Equal("http://two.test/", tb.Parent.Text);
+        }
+
+        [Fact]
+        public void RefreshStaysAtTheAddressAndKeepsTheHistory()
+        {
+            tab tb = ShowFirstTab();
+            Browse(tb, "http://one.test/", "http://two.test/");
+            tb.Button1.PerformClick();
+            tb.Button5.PerformClick();
+            Assert.Equal("http://one.test/", tb.AxWebBrowser1.LocationName);
+            tb.Button2.PerformClick();
+            Assert.Equal("http://two.test/", tb.Parent.Text);
+        }
+
+        [Fact]
+        public void RemoveTabRemovesTheSelectedPage()
+        {
+            tab tb = ShowFirstTab();
+            tb.AddTabToolStripMenuItem.PerformClick();
+            form.TabControl1.SelectedIndex = 1;
+            TabPage selected = form.TabControl1.SelectedTab;
+            tb.RemoveTabToolStripMenuItem.PerformClick();
+            Assert.Single(form.TabControl1.TabPages);
+            Assert.False(form.TabControl1.TabPages.Contains(selected));
+        }
+
+        [Fact]
+        public void CloseEndsTheProgram()
+        {
+            form.Shown += (sender, e) => ((tab)form.TabControl1.SelectedTab.Controls[0]).CloseToolStripMenuItem.PerformClick();
+            Application.Run(form);
+            Assert.True(form.IsDisposed);
+        }
     }
 }
