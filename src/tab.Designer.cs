@@ -178,7 +178,7 @@ public partial class tab : Form
         // CloseToolStripMenuItem
         // 
         this.CloseToolStripMenuItem.Name = "CloseToolStripMenuItem";
-        this.CloseToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.C);
+        this.CloseToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.Q);
         this.CloseToolStripMenuItem.Size = new System.Drawing.Size(360, 44);
         this.CloseToolStripMenuItem.Text = "Close";
         // 

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -117,8 +118,19 @@ namespace SolroVan.Tests
         [Fact]
         public void CloseEndsTheProgram()
         {
-            form.Shown += (sender, e) => ((tab)form.TabControl1.SelectedTab.Controls[0]).CloseToolStripMenuItem.PerformClick();
+            bool openAfterCopy = false;
+            form.Shown += (sender, e) =>
+            {
+                tab tb = (tab)form.TabControl1.SelectedTab.Controls[0];
+                // Ctrl+C in the address box, as the message loop hands it on to look up menu shortcuts.
+                Message copy = Message.Create(tb.TextBox2.Handle, 0x100, (IntPtr)Keys.C, IntPtr.Zero);
+                typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tb.TextBox2, new object[] { copy, Keys.Control | Keys.C });
+                openAfterCopy = !form.IsDisposed;
+                tb.CloseToolStripMenuItem.PerformClick();
+            };
             Application.Run(form);
+            Assert.True(openAfterCopy);
             Assert.True(form.IsDisposed);
         }
     }
