@@ -51,11 +51,6 @@ namespace AxSHDocVw
             }
         }
 
-        public new void Refresh()
-        {
-            base.Refresh();
-        }
-
         private void GoTo(int index)
         {
             current = index;
