@@ -231,16 +231,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = Button2_Click;
             if (_Button2 is object)
             {
-                _Button2.Click -= handler;
+                _Button2.Click -= Button2_Click;
             }
 
             _Button2 = value;
             if (_Button2 is object)
             {
-                _Button2.Click += handler;
+                _Button2.Click += Button2_Click;
             }
         }
     }
@@ -257,16 +256,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = Button1_Click;
             if (_Button1 is object)
             {
-                _Button1.Click -= handler;
+                _Button1.Click -= Button1_Click;
             }
 
             _Button1 = value;
             if (_Button1 is object)
             {
-                _Button1.Click += handler;
+                _Button1.Click += Button1_Click;
             }
         }
     }
@@ -283,19 +281,17 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler enterHandler = AxWebBrowser1_Enter;
-            DWebBrowserEvents2_NavigateComplete2EventHandler navHandler = AxWebBrowser1_NavigateComplete2;
             if (_AxWebBrowser1 is object)
             {
-                _AxWebBrowser1.Enter -= enterHandler;
-                _AxWebBrowser1.NavigateComplete2 -= navHandler;
+                _AxWebBrowser1.Enter -= AxWebBrowser1_Enter;
+                _AxWebBrowser1.NavigateComplete2 -= AxWebBrowser1_NavigateComplete2;
             }
 
             _AxWebBrowser1 = value;
             if (_AxWebBrowser1 is object)
             {
-                _AxWebBrowser1.Enter += enterHandler;
-                _AxWebBrowser1.NavigateComplete2 += navHandler;
+                _AxWebBrowser1.Enter += AxWebBrowser1_Enter;
+                _AxWebBrowser1.NavigateComplete2 += AxWebBrowser1_NavigateComplete2;
             }
         }
     }
@@ -344,16 +340,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = Button3_Click;
             if (_Button3 is object)
             {
-                _Button3.Click -= handler;
+                _Button3.Click -= Button3_Click;
             }
 
             _Button3 = value;
             if (_Button3 is object)
             {
-                _Button3.Click += handler;
+                _Button3.Click += Button3_Click;
             }
         }
     }
@@ -370,16 +365,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = Button4_Click;
             if (_Button4 is object)
             {
-                _Button4.Click -= handler;
+                _Button4.Click -= Button4_Click;
             }
 
             _Button4 = value;
             if (_Button4 is object)
             {
-                _Button4.Click += handler;
+                _Button4.Click += Button4_Click;
             }
         }
     }
@@ -396,16 +390,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = Button6_Click;
             if (_Button6 is object)
             {
-                _Button6.Click -= handler;
+                _Button6.Click -= Button6_Click;
             }
 
             _Button6 = value;
             if (_Button6 is object)
             {
-                _Button6.Click += handler;
+                _Button6.Click += Button6_Click;
             }
         }
     }
@@ -422,16 +415,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = Button5_Click;
             if (_Button5 is object)
             {
-                _Button5.Click -= handler;
+                _Button5.Click -= Button5_Click;
             }
 
             _Button5 = value;
             if (_Button5 is object)
             {
-                _Button5.Click += handler;
+                _Button5.Click += Button5_Click;
             }
         }
     }
@@ -480,16 +472,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = RemoveTabToolStripMenuItem_Click;
             if (_RemoveTabToolStripMenuItem is object)
             {
-                _RemoveTabToolStripMenuItem.Click -= handler;
+                _RemoveTabToolStripMenuItem.Click -= RemoveTabToolStripMenuItem_Click;
             }
 
             _RemoveTabToolStripMenuItem = value;
             if (_RemoveTabToolStripMenuItem is object)
             {
-                _RemoveTabToolStripMenuItem.Click += handler;
+                _RemoveTabToolStripMenuItem.Click += RemoveTabToolStripMenuItem_Click;
             }
         }
     }
@@ -506,16 +497,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = AddTabToolStripMenuItem_Click;
             if (_AddTabToolStripMenuItem is object)
             {
-                _AddTabToolStripMenuItem.Click -= handler;
+                _AddTabToolStripMenuItem.Click -= AddTabToolStripMenuItem_Click;
             }
 
             _AddTabToolStripMenuItem = value;
             if (_AddTabToolStripMenuItem is object)
             {
-                _AddTabToolStripMenuItem.Click += handler;
+                _AddTabToolStripMenuItem.Click += AddTabToolStripMenuItem_Click;
             }
         }
     }
@@ -532,16 +522,15 @@ public partial class tab : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler handler = CloseToolStripMenuItem_Click;
             if (_CloseToolStripMenuItem is object)
             {
-                _CloseToolStripMenuItem.Click -= handler;
+                _CloseToolStripMenuItem.Click -= CloseToolStripMenuItem_Click;
             }
 
             _CloseToolStripMenuItem = value;
             if (_CloseToolStripMenuItem is object)
             {
-                _CloseToolStripMenuItem.Click += handler;
+                _CloseToolStripMenuItem.Click += CloseToolStripMenuItem_Click;
             }
         }
     }
