@@ -81,9 +81,7 @@ public partial class tab : Form
         // 
         // AxWebBrowser1
         // 
-        this.AxWebBrowser1.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) 
-                    | AnchorStyles.Left) 
-                    | AnchorStyles.Right));
+        this.AxWebBrowser1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         this.AxWebBrowser1.Enabled = true;
         this.AxWebBrowser1.Location = new System.Drawing.Point(12, 155);
         this.AxWebBrowser1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("AxWebBrowser1.OcxState")));
@@ -164,21 +162,21 @@ public partial class tab : Form
         // RemoveTabToolStripMenuItem
         // 
         this.RemoveTabToolStripMenuItem.Name = "RemoveTabToolStripMenuItem";
-        this.RemoveTabToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.R);
+        this.RemoveTabToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.R;
         this.RemoveTabToolStripMenuItem.Size = new System.Drawing.Size(360, 44);
         this.RemoveTabToolStripMenuItem.Text = "Remove Tab";
         // 
         // AddTabToolStripMenuItem
         // 
         this.AddTabToolStripMenuItem.Name = "AddTabToolStripMenuItem";
-        this.AddTabToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.T);
+        this.AddTabToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.T;
         this.AddTabToolStripMenuItem.Size = new System.Drawing.Size(360, 44);
         this.AddTabToolStripMenuItem.Text = "Add Tab";
         // 
         // CloseToolStripMenuItem
         // 
         this.CloseToolStripMenuItem.Name = "CloseToolStripMenuItem";
-        this.CloseToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.Q);
+        this.CloseToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Q;
         this.CloseToolStripMenuItem.Size = new System.Drawing.Size(360, 44);
         this.CloseToolStripMenuItem.Text = "Close";
         // 
